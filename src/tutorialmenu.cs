@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public partial class tutorialmenu : MonoBehaviour
+{
+    void Start()
+    {
+        // Screen stays hidden until H is pressed.
+        TutorialScreen.SetActive(false);
+    }
+
+    void Update()
+    {
+        if(Input.GetKeyDown(KeyCode.H))
+        {
+            TutorialScreen.SetActive(true);        
+        }
+        // Escape only closes an open screen, even if H was pressed this frame.
+        if(Input.GetKeyDown(KeyCode.Escape) && TutorialScreen.activeInHierarchy)
+        {
+            TutorialScreen.SetActive(false);
+        }
+    }
+}
