@@ -3,6 +3,7 @@ using System;
 
 public partial class logo_ : MonoBehaviour
 {
+    float delta_rotate, rotate_value, time;
     /// <summary>
     /// Sway angle integrates a cosine, so it oscillates around zero with amplitude about five
     /// degrees.

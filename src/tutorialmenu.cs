@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class tutorialmenu : MonoBehaviour
 {
+    public GameObject TutorialScreen;
     void Start()
     {
         // Screen stays hidden until H is pressed.
